@@ -172,6 +172,7 @@ namespace ELRANOR
             this.materialTabControl1.SelectedIndex = 0;
             this.materialTabControl1.Size = new System.Drawing.Size(875, 430);
             this.materialTabControl1.TabIndex = 0;
+            this.materialTabControl1.Selected += new System.Windows.Forms.TabControlEventHandler(this.TabControl1_Selected);
             // 
             // Fields
             // 
