@@ -117,7 +117,7 @@ public partial class GetImageForm : Form
                     // center
                     if (before == false)
                     {
-                        // The centre mark uses width/12. For a 1387-wide crop that is size 115.
+                        // The centre mark uses width/12. For a 1401-wide crop that is size 116.
                         size = (inImage.Width / 12);
                         using (Font font = new("Arial", size))
                         {
@@ -205,14 +205,14 @@ public partial class GetImageForm : Form
         // keeps 45 percent. A higher slider value means a tighter crop and more zoom.
         var mappedPercentage = map(percentage, 0, 100, topPercentage, bottomPercentage);
 
-        // Worked example at slider 50: map gives 73, so width 1920/100*73 = 19*73 = 1387 and
-        // height 1080/100*73 = 10*73 = 730. Division happens before multiplication, so each side
-        // steps in multiples of 19 and 10.
-        int newImagedWidth = (originalImagedWidth / 100) * mappedPercentage;
-        int newImagedHeight = (originalImagedHeight / 100) * mappedPercentage;
+        // Worked example at slider 50: map gives 73, so width 1920*73/100 = 1401 and height
+        // 1080*73/100 = 788. Multiplication happens before division, so slider 0 keeps the whole
+        // 1920x1080 frame.
+        int newImagedWidth = originalImagedWidth * mappedPercentage / 100;
+        int newImagedHeight = originalImagedHeight * mappedPercentage / 100;
 
-        // The crop is centred. For the 1387x730 case the offsets are (1920-1387)/2 = 266 and
-        // (1080-730)/2 = 175.
+        // The crop is centred. For the 1401x788 case the offsets are (1920-1401)/2 = 259 and
+        // (1080-788)/2 = 146.
         int startH = (originalImagedWidth - newImagedWidth) / 2;
         int stopH = (originalImagedHeight - newImagedHeight) / 2;
 
