@@ -157,6 +157,7 @@ public partial class GetImageForm : Form
         if (pictureBox1.Image != null)
         {
             pictureBox1.Image.Dispose();
+            pictureBox1.Image = null;
 
         }
 
