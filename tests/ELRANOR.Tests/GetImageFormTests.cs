@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -15,12 +14,7 @@ public class GetImageFormTests : ProgramTest, IDisposable
     /// <summary>The chosen camera shows a plain red picture.</summary>
     public GetImageFormTests()
     {
-        using Bitmap picture = new(640, 360);
-        using (Graphics g = Graphics.FromImage(picture))
-        {
-            g.Clear(Color.Red);
-        }
-        picture.Save(camera, ImageFormat.Png);
+        Ui.SaveRedPicture(camera);
         Settings.Default.CameraPath = camera;
     }
 

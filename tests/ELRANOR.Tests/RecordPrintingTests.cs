@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -82,14 +81,7 @@ public class RecordPrintingTests : ProgramTest
     public void ShortImageNameDrawsThePlaceholderInsteadOfTheFile()
     {
         Directory.CreateDirectory(AppHelpers.GetImageFilePath());
-        using (Bitmap red = new(320, 180))
-        {
-            using (Graphics g = Graphics.FromImage(red))
-            {
-                g.Clear(Color.Red);
-            }
-            red.Save(AppHelpers.GetImageFilePath() + "red.png", ImageFormat.Png);
-        }
+        Ui.SaveRedPicture(AppHelpers.GetImageFilePath() + "red.png");
 
         List<Bitmap> pages = PrintPages(RecordPrinting.pd_Print1PerPage, Record("a.png"), Record("red.png"));
 

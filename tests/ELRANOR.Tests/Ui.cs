@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -61,6 +63,17 @@ static class Ui
     public static void Click(Form form, string button)
     {
         Find<Button>(form, button).PerformClick();
+    }
+
+    /// <summary>Saves a plain red 640x360 picture as a PNG file.</summary>
+    public static void SaveRedPicture(string path)
+    {
+        using Bitmap picture = new(640, 360);
+        using (Graphics g = Graphics.FromImage(picture))
+        {
+            g.Clear(Color.Red);
+        }
+        picture.Save(path, ImageFormat.Png);
     }
 
     public static void Check(Form form, string checkBox, bool value)
