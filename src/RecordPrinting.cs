@@ -122,9 +122,8 @@ namespace ELRANOR
         /// <param name="ev"></param>
         public static void pd_Print6PerPage(object sender, PrintPageEventArgs ev)
         {
-            // PageCount only grows while a job runs and is zeroed in PrintRecords, so it must be
-            // reset before each new job or the "Page X of Y" header keeps counting from the
-            // previous run.
+            // PageCount only grows while a job runs. It is zeroed in PrintRecords and again after
+            // the last page, so the "Page X of Y" header of each pass starts from page 1.
             PageCount++;
 
             // Ceiling division of the record count by six without floating point: 1 to 6 records
@@ -231,7 +230,7 @@ namespace ELRANOR
                 posX = leftOffest;
 
                 // Names of five characters or fewer are treated as no photo and get a grey "N/A"
-                // box. A null name also takes this branch here, unlike the one-per-page layout.
+                // box. A null name also takes this branch, as in the one-per-page layout.
                 if (record.BeforeImage != null && record.BeforeImage.Length > 5)
                 {
                     Image img1 = Image.FromFile(AppHelpers.GetImageFilePath() + record.BeforeImage);
@@ -302,9 +301,9 @@ namespace ELRANOR
             }
 
             // Turning HasMorePages on asks the print system to raise PrintPage again for the next
-            // page. On the last page the index is reset to 0, so a second pass over the same
-            // document, such as printing from the preview window, starts with the first record
-            // again.
+            // page. On the last page the index and the page count are reset to 0, so a second pass
+            // over the same document, such as printing from the preview window, starts with the
+            // first record on page 1 again.
             if (PrintRecordIndex < RecordsToPrint.Count)
             {
                 ev.HasMorePages = true;
@@ -313,6 +312,7 @@ namespace ELRANOR
             {
                 ev.HasMorePages = false;
                 PrintRecordIndex = 0;
+                PageCount = 0;
             }
         }
 
@@ -621,9 +621,8 @@ namespace ELRANOR
 
             posY += 10;
 
-            // Only the length is checked here, so a null BeforeImage throws instead of drawing the
-            // "Not Taken" box. The six-per-page layout checks for null first.
-            if (record.BeforeImage.Length > 5)
+            // As in the six-per-page layout, a null or short BeforeImage draws the "Not Taken" box.
+            if (record.BeforeImage != null && record.BeforeImage.Length > 5)
             {
                 Image img3 = Image.FromFile(AppHelpers.GetImageFilePath() + record.BeforeImage);
                 ev.Graphics.DrawImage(img3, posX, posY, beforeImgW, beforeImgH);
@@ -660,8 +659,8 @@ namespace ELRANOR
             posY += 10;
 
             // Same rule as the before image: a name longer than five characters loads a file,
-            // anything shorter draws a placeholder, and null is not handled.
-            if (record.Afterimage.Length > 5)
+            // anything shorter or null draws a placeholder.
+            if (record.Afterimage != null && record.Afterimage.Length > 5)
             {
                 Image img4 = Image.FromFile(AppHelpers.GetImageFilePath() + record.Afterimage);
                 ev.Graphics.DrawImage(img4, posX, posY, afterImgW, afterImgH);

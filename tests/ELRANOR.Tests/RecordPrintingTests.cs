@@ -28,9 +28,15 @@ public class RecordPrintingTests : ProgramTest
         RecordPrinting.RecordsToPrint = records.ToList();
         RecordPrinting.PrintRecordIndex = 0;
         RecordPrinting.PageCount = 0;
+        return PrintPagesAgain(handler);
+    }
+
+    /// <summary>Draws the started job's pages once more, as printing from the preview window does.</summary>
+    private static List<Bitmap> PrintPagesAgain(PrintPageEventHandler handler)
+    {
         List<Bitmap> pages = new();
         bool more = true;
-        while (more && pages.Count <= records.Length)
+        while (more && pages.Count <= RecordPrinting.RecordsToPrint.Count)
         {
             Bitmap page = new(850, 1100);
             using Graphics g = Graphics.FromImage(page);
@@ -55,17 +61,19 @@ public class RecordPrintingTests : ProgramTest
     public void SixRecordsAPageNumberTheirPages()
     {
         List<Bitmap> pages = PrintPages(RecordPrinting.pd_Print6PerPage, Enumerable.Range(0, 7).Select(i => Record()).ToArray());
-
         Assert.Equal(2, pages.Count);
+        // Printing from the preview window draws the two pages once more.
+        pages.AddRange(PrintPagesAgain(RecordPrinting.pd_Print6PerPage));
+
         int top = (int)new PageSettings().PrintableArea.Top;
         Rectangle header = new(690, top + 52, 130, 14);
-        for (int n = 1; n <= 2; n++)
+        for (int n = 1; n <= 4; n++)
         {
             using Bitmap expected = new(850, 1100);
             using (Graphics g = Graphics.FromImage(expected))
             {
                 g.Clear(Color.White);
-                g.DrawString($"Page {n} of 2", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 690, top + 52);
+                g.DrawString($"Page {(n - 1) % 2 + 1} of 2", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 690, top + 52);
             }
             for (int x = header.Left; x < header.Right; x++)
             {
@@ -78,15 +86,16 @@ public class RecordPrintingTests : ProgramTest
     }
 
     [Fact]
-    public void ShortImageNameDrawsThePlaceholderInsteadOfTheFile()
+    public void ShortOrMissingImageNameDrawsThePlaceholderInsteadOfTheFile()
     {
         Directory.CreateDirectory(AppHelpers.GetImageFilePath());
         Ui.SaveRedPicture(AppHelpers.GetImageFilePath() + "red.png");
 
-        List<Bitmap> pages = PrintPages(RecordPrinting.pd_Print1PerPage, Record("a.png"), Record("red.png"));
+        List<Bitmap> pages = PrintPages(RecordPrinting.pd_Print1PerPage, Record("a.png"), Record("red.png"), Record(null));
 
         Assert.Equal(Color.Gainsboro.ToArgb(), pages[0].GetPixel(60, 850).ToArgb());
         Assert.Equal(Color.Red.ToArgb(), pages[1].GetPixel(60, 850).ToArgb());
+        Assert.Equal(Color.Gainsboro.ToArgb(), pages[2].GetPixel(460, 850).ToArgb());
     }
 
     [Fact]
