@@ -64,10 +64,10 @@ namespace ELRANOR
                 }
             }
 
-            PrintDocument printDoc = new PrintDocument();
+            using PrintDocument printDoc = new PrintDocument();
 
-            PrintDialog docdlg = new PrintDialog();
-            PrintPreviewDialog pvwdlg = new PrintPreviewDialog();
+            using PrintDialog docdlg = new PrintDialog();
+            using PrintPreviewDialog pvwdlg = new PrintPreviewDialog();
 
             docdlg.Document = printDoc;
             pvwdlg.Document = printDoc;
@@ -233,7 +233,7 @@ namespace ELRANOR
                 // box. A null name also takes this branch, as in the one-per-page layout.
                 if (record.BeforeImage != null && record.BeforeImage.Length > 5)
                 {
-                    Image img1 = Image.FromFile(AppHelpers.GetImageFilePath() + record.BeforeImage);
+                    using Image img1 = Image.FromFile(AppHelpers.GetImageFilePath() + record.BeforeImage);
                     // RotateFlip changes the loaded image in place before it is scaled into the
                     // portrait-shaped box.
                     img1.RotateFlip(RotateFlipType.Rotate270FlipNone);
@@ -251,7 +251,7 @@ namespace ELRANOR
 
                 if (record.Afterimage != null && record.Afterimage.Length > 5)
                 {
-                    Image img2 = Image.FromFile(AppHelpers.GetImageFilePath() + record.Afterimage);
+                    using Image img2 = Image.FromFile(AppHelpers.GetImageFilePath() + record.Afterimage);
                     img2.RotateFlip(RotateFlipType.Rotate270FlipNone);
                     ev.Graphics.DrawImage(img2, posX, posY, img_w, img_h);
                 }
@@ -624,7 +624,7 @@ namespace ELRANOR
             // As in the six-per-page layout, a null or short BeforeImage draws the "Not Taken" box.
             if (record.BeforeImage != null && record.BeforeImage.Length > 5)
             {
-                Image img3 = Image.FromFile(AppHelpers.GetImageFilePath() + record.BeforeImage);
+                using Image img3 = Image.FromFile(AppHelpers.GetImageFilePath() + record.BeforeImage);
                 ev.Graphics.DrawImage(img3, posX, posY, beforeImgW, beforeImgH);
             }
             else
@@ -662,7 +662,7 @@ namespace ELRANOR
             // anything shorter or null draws a placeholder.
             if (record.Afterimage != null && record.Afterimage.Length > 5)
             {
-                Image img4 = Image.FromFile(AppHelpers.GetImageFilePath() + record.Afterimage);
+                using Image img4 = Image.FromFile(AppHelpers.GetImageFilePath() + record.Afterimage);
                 ev.Graphics.DrawImage(img4, posX, posY, afterImgW, afterImgH);
             }
             else
