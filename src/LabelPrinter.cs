@@ -250,7 +250,8 @@ public class LabelPrinter
 
 	/// <summary>
 	/// Sets the printer, the margins and a custom paper size. Height = 150 + 15 per enabled Label*
-	/// setting + 18. For example, 4 enabled settings give 150 + 60 + 18 = 228, and all 18 give 438.
+	/// setting + 18. For example, 4 enabled settings give 150 + 60 + 18 = 228, and all 17 give 423.
+	/// The fixed rows, Serial # among them, lie within the 150, so LabelSerialNumber adds no row.
 	/// Width and height are PaperSize units, hundredths of an inch, so the width is 2.44 inches.
 	/// </summary>
 	public static void SetupDocument(PrintDocument printDoc)
@@ -306,10 +307,6 @@ public class LabelPrinter
 			numRows++;
 		}
 		if (Settings.Default.LabelType)
-		{
-			numRows++;
-		}
-		if (Settings.Default.LabelSerialNumber)
 		{
 			numRows++;
 		}

@@ -47,11 +47,11 @@ public class LabelPrinterTests : ProgramTest
     [Fact]
     public void PageAndRowsFollowTheLabelSettings()
     {
-        Assert.Equal((438, 19), PrintLabel());
+        Assert.Equal((423, 19), PrintLabel());
 
         Settings.Default.LabelOperator = false;
         Settings.Default.LabelRemarks = false;
 
-        Assert.Equal((408, 17), PrintLabel());
+        Assert.Equal((393, 17), PrintLabel());
     }
 }
