@@ -56,23 +56,25 @@ public class LabelPrinter
 		int fontHeight = 15;
 		// With centered alignment, the x and y passed to DrawString mark the middle of the text,
 		// not its corner. "ERASED" centers on x 60 and the subtitle on x 105.
-		StringFormat format = new StringFormat();
+		using StringFormat format = new StringFormat();
 		format.Alignment = StringAlignment.Center;
 		format.LineAlignment = StringAlignment.Center;
-		Font bigFont = new Font("Arial", 20f, FontStyle.Bold);
+		using Font bigFont = new Font("Arial", 20f, FontStyle.Bold);
 		yPosition += 25;
 		ev.Graphics.DrawString("ERASED", bigFont, Brushes.Black, 60f, yPosition, format);
 		Size imgSize = new Size(99, 28);
-		Bitmap resizedImg = ResizeBitmap(new Bitmap(Properties.Resources.Label_Logo), imgSize);
+		using Bitmap logo = Properties.Resources.Label_Logo;
+		using Bitmap logoCopy = new Bitmap(logo);
+		using Bitmap resizedImg = ResizeBitmap(logoCopy, imgSize);
 		// The logo is stretched to 99x28 and covers x 120-219, y 5-33, to the right of the
 		// centered title.
 		Point pos = new Point(120, 5);
 		ev.Graphics.DrawImage(resizedImg, pos);
-		Font midFont = new Font("Arial", 16f, FontStyle.Bold);
+		using Font midFont = new Font("Arial", 16f, FontStyle.Bold);
 		yPosition += 27;
 		ev.Graphics.DrawString("Cannot Be Re-used", midFont, Brushes.Black, 105f, yPosition, format);
-		Font smallFontBold = new Font("Arial", 10f, FontStyle.Bold);
-		Font smallFont = new Font("Arial", 10f, FontStyle.Regular);
+		using Font smallFontBold = new Font("Arial", 10f, FontStyle.Bold);
+		using Font smallFont = new Font("Arial", 10f, FontStyle.Regular);
 		yPosition += 18;
 		ev.Graphics.DrawString("Date: ", smallFontBold, Brushes.Black, xPosition, yPosition);
 		// Value offsets are fixed pixel steps sized to the bold label text. A longer label or a
@@ -84,8 +86,8 @@ public class LabelPrinter
 		xPosition += 39;
 		ev.Graphics.DrawString(record.Time, smallFont, Brushes.Black, xPosition, yPosition);
 		yPosition += 10;
-		Font infoFontBold = new Font("Arial", 8f, FontStyle.Bold);
-		Font infoFont = new Font("Arial", 8f, FontStyle.Regular);
+		using Font infoFontBold = new Font("Arial", 8f, FontStyle.Bold);
+		using Font infoFont = new Font("Arial", 8f, FontStyle.Regular);
 		yPosition += fontHeight;
 		xPosition = 0;
 		ev.Graphics.DrawString("Record ID: ", infoFontBold, Brushes.Black, xPosition, yPosition);
@@ -386,8 +388,9 @@ public class LabelPrinter
 		Size imgSize = new Size(99, 28);
 		// Unlike pd_PrintLabel, this reads the logo from a file path rather than the embedded
 		// resource.
-		Bitmap imgToPrint = new Bitmap(Image.FromFile("C:\\logo.bmp"));
-		Bitmap resizedImg = ResizeBitmap(imgToPrint, imgSize);
+		using Image logoFile = Image.FromFile("C:\\logo.bmp");
+		using Bitmap imgToPrint = new Bitmap(logoFile);
+		using Bitmap resizedImg = ResizeBitmap(imgToPrint, imgSize);
 		Point pos = new Point(120, 5);
 		ev.Graphics.DrawImage(resizedImg, pos);
 		Font midFont = new Font("Arial", 16f, FontStyle.Bold);
