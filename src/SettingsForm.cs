@@ -477,12 +477,13 @@ namespace ELRANOR
         }
 
         /// <summary>
-        /// Each click creates a new UsbCamera without stopping the previous one. OnClosed only
-        /// stops the last one.
+        /// Each click stops the previous UsbCamera and creates a new one. OnClosed stops the last
+        /// one.
         /// </summary>
         private void CamTestButton_Click(object sender, EventArgs e)
         {
             //create test cam object
+            testCam?.StopStream();
             testCam = new UsbCamera(Properties.Settings.Default.CameraPath);
             testCam.StartStream();
             CamTimer.Start();
@@ -571,10 +572,11 @@ namespace ELRANOR
             // frame on screen instead of raising an exception on every tick.
             try
             {
-                // Disposes the previous frame before replacing it, so one bitmap is not leaked
-                // every 50 ms.
-                CameraLivePreview.Image?.Dispose();
+                // Disposes the previous frame once a new one has replaced it, so one bitmap is not
+                // leaked every 50 ms and a failed grab keeps the last frame.
+                Image lastFrame = CameraLivePreview.Image;
                 CameraLivePreview.Image = testCam.GetLiveImage();
+                lastFrame?.Dispose();
             }
             catch { }
         }

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using Settings = ELRANOR.Properties.Settings;
@@ -120,5 +124,37 @@ public class SettingsFormTests : ProgramTest
 
         Assert.Equal(new[] { "Password Too Short", "Passwords Do Not Match" }, titles);
         Assert.False(PasswordForm.IsPasswordSet());
+    }
+
+    [Fact]
+    public void CameraTestStreamsFromOneCameraAndKeepsItsLastFrameWhenLost()
+    {
+        string camera = Path.Combine(Path.GetTempPath(), "FHD Webcam " + Guid.NewGuid() + ".png");
+        Ui.SaveRedPicture(camera);
+        Settings.Default.CameraPath = camera;
+        Settings.Default.CameraEnabled = true;
+        FieldInfo testCam = typeof(SettingsForm).GetField("testCam", BindingFlags.NonPublic | BindingFlags.Instance);
+        bool firstCameraStreams = true;
+        Stopwatch lost = new();
+        Color lastFrame = Color.Empty;
+
+        InSettings(
+            Ui.On<SettingsForm>(f =>
+            {
+                Ui.Find<TabControl>(f, "materialTabControl1").SelectedTab = Ui.Find<TabPage>(f, "Camera");
+                Ui.Click(f, "CamTestButton");
+                UsbCamera first = (UsbCamera)testCam.GetValue(f);
+                Ui.Click(f, "CamTestButton");
+                firstCameraStreams = first.IsReady();
+            }),
+            Ui.On<SettingsForm>(f =>
+            {
+                File.Delete(camera);
+                lost.Start();
+            }, f => Ui.Find<PictureBox>(f, "CameraLivePreview").Image != null),
+            Ui.On<SettingsForm>(f => lastFrame = ((Bitmap)Ui.Find<PictureBox>(f, "CameraLivePreview").Image).GetPixel(100, 50), f => lost.ElapsedMilliseconds > 300));
+
+        Assert.False(firstCameraStreams);
+        Assert.Equal(Color.Red.ToArgb(), lastFrame.ToArgb());
     }
 }
