@@ -127,11 +127,11 @@ public partial class GetImageForm : Form
                             var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
                             using (Brush back = new SolidBrush(Color.FromArgb(50, 0, 0, 0)))
                             {
+                                g.FillRectangle(back, rect);
                                 using (Brush front = new SolidBrush(Color.FromArgb(150, 0, 255, 0)))
                                 {
                                     g.DrawString(text, font, front, point);
                                 }
-                                g.FillRectangle(back, rect);
                             }
                         }
                     }
@@ -277,7 +277,7 @@ public partial class GetImageForm : Form
         {
             // This saves the image currently displayed, which is the stamped frame rather than the
             // raw camera frame.
-            this.pictureBox1.Image.Save(AppHelpers.GetImageFilePath() + fileName); 
+            this.pictureBox1.Image.Save(AppHelpers.GetImageFilePath() + fileName, ImageFormat.Jpeg); 
         }
         catch (Exception ex)
         {

@@ -52,7 +52,9 @@ public class GetImageFormTests : ProgramTest, IDisposable
         using Bitmap saved = new(AppHelpers.GetImageFilePath() + form.ImageFileName);
         Assert.Equal(new Size(1920, 1080), saved.Size);
         Assert.NotEqual(Color.Red.ToArgb(), saved.GetPixel(12, 12).ToArgb());
-        Assert.Equal(Color.Red.ToArgb(), saved.GetPixel(960, 540).ToArgb());
+        // The photo is a JPEG, so the camera's red comes back within a few steps of pure red.
+        Color centre = saved.GetPixel(960, 540);
+        Assert.True(centre.R > 245 && centre.G < 10 && centre.B < 10, centre.ToString());
     }
 
     [Fact]
