@@ -64,8 +64,7 @@ public class LabelPrinter
 		ev.Graphics.DrawString("ERASED", bigFont, Brushes.Black, 60f, yPosition, format);
 		Size imgSize = new Size(99, 28);
 		using Bitmap logo = Properties.Resources.Label_Logo;
-		using Bitmap logoCopy = new Bitmap(logo);
-		using Bitmap resizedImg = ResizeBitmap(logoCopy, imgSize);
+		using Bitmap resizedImg = ResizeBitmap(logo, imgSize);
 		// The logo is stretched to 99x28 and covers x 120-219, y 5-33, to the right of the
 		// centered title.
 		Point pos = new Point(120, 5);
