@@ -46,105 +46,102 @@ public partial class GetImageForm : Form
         serial = serialNumber;
     }
 
-    private void AddOverlay(Bitmap inImage, Bitmap? outImage)
+    private void AddOverlay(Bitmap inImage)
     {
 
         // The incoming bitmap is drawn on directly and disposed when this block ends. The caller
         // hands over ownership.
         using (Bitmap input = inImage)
         {
-            using (Bitmap returnImage = new(inImage.Width, inImage.Height))
+            using (Graphics g = Graphics.FromImage(input))
             {
-                using (Graphics g = Graphics.FromImage(input))
+                // top left
+                int size = (inImage.Width / 40);
+                using (Font font = new("Arial", size))
                 {
-                    // top left
-                    int size = (inImage.Width / 40);
+                    string text;
+                    if (before == true)
+                    {
+                        text = "Before Image";
+                    }
+                    else
+                    {
+                        text = "After Image";
+                    } 
+
+                    Point point = new(10, 10);
+
+                    SizeF textSize = g.MeasureString(text, font);
+
+                    var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
+
+                    using (Brush brush = new SolidBrush(Color.FromArgb(100, Color.White)))
+                    {
+                        g.FillRectangle(brush, rect);
+                    }
+                    g.DrawString(text, font, Brushes.Blue, point);
+                }
+                // bottom left
+                size = (inImage.Width / 40);
+                using (Font font = new("Arial", size))
+                {
+                    string text = "Serial Number: " + serial;
+                    SizeF textSize = g.MeasureString(text, font);
+                    Point point = new(10, inImage.Height - 10 - (int)textSize.Height);
+                    var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
+                    using (Brush brush = new SolidBrush(Color.FromArgb(100, Color.White)))
+                    {
+                        g.FillRectangle(brush, rect);
+                    }
+                    g.DrawString(text, font, Brushes.Blue, point);
+
+                }
+                // top right
+                size = (inImage.Width / 40);
+                using (Font font = new("Arial", size))
+                {
+                    string text = "Date: " + DateTime.Now.ToString("MMM dd yyyy") + "    Time: " + DateTime.Now.ToString("HH:mm:ss");
+                    SizeF textSize = g.MeasureString(text, font);
+                    Point point = new(inImage.Width - (int)textSize.Width - 10, 10);
+                    var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
+
+                    using (Brush brush = new SolidBrush(Color.FromArgb(100, Color.White)))
+                    {
+                        g.FillRectangle(brush, rect);
+                    }
+                    g.DrawString(text, font, Brushes.Blue, point);
+                }
+
+                // center
+                if (before == false)
+                {
+                    // The centre mark uses width/12. For a 1401-wide crop that is size 116.
+                    size = (inImage.Width / 12);
                     using (Font font = new("Arial", size))
                     {
-                        string text;
-                        if (before == true)
-                        {
-                            text = "Before Image";
-                        }
-                        else
-                        {
-                            text = "After Image";
-                        } 
-
-                        Point point = new(10, 10);
-
+                        string text = "✓ ERASED ✓";
                         SizeF textSize = g.MeasureString(text, font);
-
+                        Point point = new((inImage.Width / 2) - ((int)textSize.Width / 2), (inImage.Height / 2) - ((int)textSize.Height / 2));
                         var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
-
-                        using (Brush brush = new SolidBrush(Color.FromArgb(100, Color.White)))
+                        using (Brush back = new SolidBrush(Color.FromArgb(50, 0, 0, 0)))
                         {
-                            g.FillRectangle(brush, rect);
-                        }
-                        g.DrawString(text, font, Brushes.Blue, point);
-                    }
-                    // bottom left
-                    size = (inImage.Width / 40);
-                    using (Font font = new("Arial", size))
-                    {
-                        string text = "Serial Number: " + serial;
-                        SizeF textSize = g.MeasureString(text, font);
-                        Point point = new(10, inImage.Height - 10 - (int)textSize.Height);
-                        var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
-                        using (Brush brush = new SolidBrush(Color.FromArgb(100, Color.White)))
-                        {
-                            g.FillRectangle(brush, rect);
-                        }
-                        g.DrawString(text, font, Brushes.Blue, point);
-
-                    }
-                    // top right
-                    size = (inImage.Width / 40);
-                    using (Font font = new("Arial", size))
-                    {
-                        string text = "Date: " + DateTime.Now.ToString("MMM dd yyyy") + "    Time: " + DateTime.Now.ToString("HH:mm:ss");
-                        SizeF textSize = g.MeasureString(text, font);
-                        Point point = new(inImage.Width - (int)textSize.Width - 10, 10);
-                        var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
-
-                        using (Brush brush = new SolidBrush(Color.FromArgb(100, Color.White)))
-                        {
-                            g.FillRectangle(brush, rect);
-                        }
-                        g.DrawString(text, font, Brushes.Blue, point);
-                    }
-
-                    // center
-                    if (before == false)
-                    {
-                        // The centre mark uses width/12. For a 1401-wide crop that is size 116.
-                        size = (inImage.Width / 12);
-                        using (Font font = new("Arial", size))
-                        {
-                            string text = "✓ ERASED ✓";
-                            SizeF textSize = g.MeasureString(text, font);
-                            Point point = new((inImage.Width / 2) - ((int)textSize.Width / 2), (inImage.Height / 2) - ((int)textSize.Height / 2));
-                            var rect = new RectangleF(point.X, point.Y, textSize.Width, textSize.Height);
-                            using (Brush back = new SolidBrush(Color.FromArgb(50, 0, 0, 0)))
+                            g.FillRectangle(back, rect);
+                            using (Brush front = new SolidBrush(Color.FromArgb(150, 0, 255, 0)))
                             {
-                                g.FillRectangle(back, rect);
-                                using (Brush front = new SolidBrush(Color.FromArgb(150, 0, 255, 0)))
-                                {
-                                    g.DrawString(text, font, front, point);
-                                }
+                                g.DrawString(text, font, front, point);
                             }
                         }
                     }
                 }
-                if (OverlayedImage != null)
-                {
-                    OverlayedImage.Dispose();
-                }
-                // The copy survives the disposal of input and becomes the frame shown and later
-                // saved.
-                OverlayedImage = new Bitmap(input);
-
             }
+            if (OverlayedImage != null)
+            {
+                OverlayedImage.Dispose();
+            }
+            // The copy survives the disposal of input and becomes the frame shown and later
+            // saved.
+            OverlayedImage = new Bitmap(input);
+
         }
 
     }
@@ -166,8 +163,8 @@ public partial class GetImageForm : Form
             try
             {
                 Bitmap liveImage = Cam.GetLiveImage();
-                CropImagePercentage(liveImage, CroppedImage, ZoomSlider.Value);
-                AddOverlay(CroppedImage, OverlayedImage);
+                CropImagePercentage(liveImage, ZoomSlider.Value);
+                AddOverlay(CroppedImage);
                 pictureBox1.Image = OverlayedImage;
             }
             catch (Exception ex)
@@ -194,7 +191,7 @@ public partial class GetImageForm : Form
 
     Bitmap? CroppedImage = null;
 
-    private void CropImagePercentage(Bitmap inputImage, Bitmap returnImage, int percentage)
+    private void CropImagePercentage(Bitmap inputImage, int percentage)
     {
         int originalImagedWidth = 1920;
         int originalImagedHeight = 1080;
