@@ -212,9 +212,9 @@ public partial class GetImageForm : Form
         // The crop is centred. For the 1401x788 case the offsets are (1920-1401)/2 = 259 and
         // (1080-788)/2 = 146.
         int startH = (originalImagedWidth - newImagedWidth) / 2;
-        int stopH = (originalImagedHeight - newImagedHeight) / 2;
+        int startV = (originalImagedHeight - newImagedHeight) / 2;
 
-        Rectangle rect = new(startH, stopH, newImagedWidth, newImagedHeight);
+        Rectangle rect = new(startH, startV, newImagedWidth, newImagedHeight);
 
         // The bitmap passed in is disposed here, so the caller must not touch the live image after
         // this call.
