@@ -133,15 +133,11 @@ namespace ELRANOR
 
             int lf = (int)ev.PageSettings.PrintableArea.Left;
             int tp = (int)ev.PageSettings.PrintableArea.Top;
-            int w = (int)ev.PageSettings.PrintableArea.Width / 2;
-            int fw = (int)ev.PageSettings.PrintableArea.Width;
-            int fh = (int)ev.PageSettings.PrintableArea.Height;
 
             int posY = tp;
             int posX = lf + 50;
 
             StringFormat strFormat = new StringFormat();
-            Font arialHeading = new Font("Arial", 8, FontStyle.Bold);
             Font arial10 = new Font("Arial", 8, FontStyle.Bold);
             Font arial16 = new Font("Arial", 34, FontStyle.Bold);
 
@@ -755,83 +751,6 @@ namespace ELRANOR
             printDoc.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
             printDoc.OriginAtMargins = true;
             printDoc.DocumentName = "VS Erasure Record";
-
-            // Adds one for each enabled label setting. The result is not used anywhere in this
-            // method.
-            int multiplier = 0;
-
-            if (Settings.Default.LabelMachineModel)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelMachineSerial)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelMachineFW)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelMachineCycles)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelProcessingName)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelOperator)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelSupervisor)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelOnSite)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelMediaCompany)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelDepartment)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelType)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelSerialNumber)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelCapacity)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelPartNumber)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelClass)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelRemarks)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelBeforeImage)
-            {
-                multiplier++;
-            }
-            if (Settings.Default.LabelAfterImage)
-            {
-                multiplier++;
-            }
         }
     }
 }
