@@ -138,8 +138,8 @@ namespace ELRANOR
             int posX = lf + 50;
 
             StringFormat strFormat = new StringFormat();
-            Font arial10 = new Font("Arial", 8, FontStyle.Bold);
-            Font arial16 = new Font("Arial", 34, FontStyle.Bold);
+            Font arial8 = new Font("Arial", 8, FontStyle.Bold);
+            Font arial34 = new Font("Arial", 34, FontStyle.Bold);
 
             strFormat.Alignment = StringAlignment.Center;
             strFormat.LineAlignment = StringAlignment.Center;
@@ -147,7 +147,7 @@ namespace ELRANOR
             float yPosOffset = 20;
 
             posY += (int)yPosOffset;
-            ev.Graphics.DrawString($"Media Erasure Certificate", arial16, Brushes.DodgerBlue, posX, posY);
+            ev.Graphics.DrawString($"Media Erasure Certificate", arial34, Brushes.DodgerBlue, posX, posY);
 
             posY += 50;
             PointF point1 = new PointF(posX, posY);
@@ -160,8 +160,8 @@ namespace ELRANOR
             yPosOffset = 32;
             posY = tp + (int)yPosOffset;
 
-            ev.Graphics.DrawString($"Date Generated: {DateTime.Now.ToString("dd MMMM yyyy")}", arial10, Brushes.Black, posX, posY);
-            ev.Graphics.DrawString($"Page {PageCount.ToString()} of {numOfPages.ToString()}", arial10, Brushes.Black, posX, posY + 20);
+            ev.Graphics.DrawString($"Date Generated: {DateTime.Now.ToString("dd MMMM yyyy")}", arial8, Brushes.Black, posX, posY);
+            ev.Graphics.DrawString($"Page {PageCount.ToString()} of {numOfPages.ToString()}", arial8, Brushes.Black, posX, posY + 20);
 
             Pen myPenDark = new Pen(Color.Black, 1);
 
@@ -240,7 +240,7 @@ namespace ELRANOR
                     System.Drawing.Rectangle re = new System.Drawing.Rectangle(posX, posY, img_w, img_h);
                     ev.Graphics.FillRectangle(mySolidBrushGray, re);
                     ev.Graphics.DrawRectangle(myPenDark, re);
-                    ev.Graphics.DrawString("N/A", arial10, Brushes.Black, posX + (img_w / 2), posY + (img_h / 2), strFormat);
+                    ev.Graphics.DrawString("N/A", arial8, Brushes.Black, posX + (img_w / 2), posY + (img_h / 2), strFormat);
                 }
 
                 posX = posX + img_w + 10;
@@ -256,40 +256,40 @@ namespace ELRANOR
                     System.Drawing.Rectangle re = new System.Drawing.Rectangle(posX, posY, img_w, img_h);
                     ev.Graphics.FillRectangle(mySolidBrushGray, re);
                     ev.Graphics.DrawRectangle(myPenDark, re);
-                    ev.Graphics.DrawString("N/A", arial10, Brushes.Black, posX + (img_w / 2), posY + (img_h / 2), strFormat);
+                    ev.Graphics.DrawString("N/A", arial8, Brushes.Black, posX + (img_w / 2), posY + (img_h / 2), strFormat);
                 }
 
                 posY = posY + img_h + 5;
                 posX = leftOffest;
 
-                ev.Graphics.DrawString("Record ID:", arial10, Brushes.Black, posX, posY);
-                ev.Graphics.DrawString(record.RecordId.ToString(), arial10, Brushes.Black, posX + offSet, posY);
+                ev.Graphics.DrawString("Record ID:", arial8, Brushes.Black, posX, posY);
+                ev.Graphics.DrawString(record.RecordId.ToString(), arial8, Brushes.Black, posX + offSet, posY);
                 posY += lineSpacing;
 
-                ev.Graphics.DrawString("Serial No:", arial10, Brushes.Black, posX, posY);
-                ev.Graphics.DrawString(record.MediaSerialNumber, arial10, Brushes.Black, posX + offSet, posY);
+                ev.Graphics.DrawString("Serial No:", arial8, Brushes.Black, posX, posY);
+                ev.Graphics.DrawString(record.MediaSerialNumber, arial8, Brushes.Black, posX + offSet, posY);
                 posY += lineSpacing;
 
-                ev.Graphics.DrawString("Date / Time:", arial10, Brushes.Black, posX, posY);
-                ev.Graphics.DrawString($"{record.Date}  {record.Time}", arial10, Brushes.Black, posX + offSet, posY);
+                ev.Graphics.DrawString("Date / Time:", arial8, Brushes.Black, posX, posY);
+                ev.Graphics.DrawString($"{record.Date}  {record.Time}", arial8, Brushes.Black, posX + offSet, posY);
                 posY += lineSpacing;
 
-                ev.Graphics.DrawString("Operator:", arial10, Brushes.Black, posX, posY);
-                ev.Graphics.DrawString(record.OperatingUser, arial10, Brushes.Black, posX + offSet, posY);
+                ev.Graphics.DrawString("Operator:", arial8, Brushes.Black, posX, posY);
+                ev.Graphics.DrawString(record.OperatingUser, arial8, Brushes.Black, posX + offSet, posY);
                 posY += lineSpacing;
 
-                ev.Graphics.DrawString("Remarks:", arial10, Brushes.Black, posX, posY);
-                ev.Graphics.DrawString(record.MediaRemarks, arial10, Brushes.Black, posX + offSet, posY);
+                ev.Graphics.DrawString("Remarks:", arial8, Brushes.Black, posX, posY);
+                ev.Graphics.DrawString(record.MediaRemarks, arial8, Brushes.Black, posX + offSet, posY);
                 posY += lineSpacing;
 
-                ev.Graphics.DrawString("Result:", arial10, Brushes.Black, posX, posY);
+                ev.Graphics.DrawString("Result:", arial8, Brushes.Black, posX, posY);
                 if (record.Result == "PASS")
                 {
-                    ev.Graphics.DrawString($"✓ ERASED ✓", arial10, Brushes.Green, posX + offSet, posY);
+                    ev.Graphics.DrawString($"✓ ERASED ✓", arial8, Brushes.Green, posX + offSet, posY);
                 }
                 else
                 {
-                    ev.Graphics.DrawString($"✗ ERASURE FAILED ✗", arial10, Brushes.DarkRed, posX + offSet, posY);
+                    ev.Graphics.DrawString($"✗ ERASURE FAILED ✗", arial8, Brushes.DarkRed, posX + offSet, posY);
                 }
 
                 ++p;
@@ -342,11 +342,11 @@ namespace ELRANOR
             strFormat.Alignment = StringAlignment.Center;
             strFormat.LineAlignment = StringAlignment.Center;
 
-            Font arial16 = new Font("Arial", 34, FontStyle.Bold);
+            Font arial34 = new Font("Arial", 34, FontStyle.Bold);
 
             offSet += 20;
             posY += offSet + 60;
-            ev.Graphics.DrawString($"Media Erasure Certificate", arial16, Brushes.DodgerBlue, w, posY, strFormat);
+            ev.Graphics.DrawString($"Media Erasure Certificate", arial34, Brushes.DodgerBlue, w, posY, strFormat);
 
             offSet += 20;
 
@@ -373,8 +373,8 @@ namespace ELRANOR
             posX = lf;
 
             Font arialHeading = new Font("Arial", 16, FontStyle.Bold);
-            Font arial12 = new Font("Arial", 16);
-            Font arial10 = new Font("Arial", 16, FontStyle.Bold);
+            Font arial16 = new Font("Arial", 16);
+            Font arial16Bold = new Font("Arial", 16, FontStyle.Bold);
             Font arialSmHd = new Font("Arial", 14, FontStyle.Bold);
             Font arialSm = new Font("Arial", 12);
             Font arial8 = new Font("Arial", 8, FontStyle.Bold);
@@ -384,20 +384,20 @@ namespace ELRANOR
             pos = posX + 50;
 
             ev.Graphics.DrawString($"Record ID: ", arialHeading, Brushes.Black, pos, posY);
-            ev.Graphics.DrawString($"{record.RecordId}", arial12, Brushes.Black, pos + 145, posY);
+            ev.Graphics.DrawString($"{record.RecordId}", arial16, Brushes.Black, pos + 145, posY);
 
 
             posX = 380;
 
             ev.Graphics.DrawString($"Date: ", arialHeading, Brushes.Black, posX, posY);
             posX += 60;
-            ev.Graphics.DrawString($"{record.Date}", arial12, Brushes.Black, posX, posY);
+            ev.Graphics.DrawString($"{record.Date}", arial16, Brushes.Black, posX, posY);
 
             posX += 200;
 
             ev.Graphics.DrawString($"Time: ", arialHeading, Brushes.Black, posX, posY);
             posX += 65;
-            ev.Graphics.DrawString($"{record.Time}", arial12, Brushes.Black, posX, posY);
+            ev.Graphics.DrawString($"{record.Time}", arial16, Brushes.Black, posX, posY);
 
             offSet = 40;
             posY = posY + offSet + 20;
@@ -409,7 +409,7 @@ namespace ELRANOR
             pos = posX + 145;
             offSet = 30;
 
-            ev.Graphics.DrawString("Media Details", arial10, Brushes.DodgerBlue, posX, tp);
+            ev.Graphics.DrawString("Media Details", arial16Bold, Brushes.DodgerBlue, posX, tp);
 
             posY = tp + 30;
             point1 = new PointF(posX, posY);
@@ -453,7 +453,7 @@ namespace ELRANOR
             pos = posX + 140;
             offSet = 30;
 
-            ev.Graphics.DrawString("Media Owner", arial10, Brushes.DodgerBlue, posX, tp);
+            ev.Graphics.DrawString("Media Owner", arial16Bold, Brushes.DodgerBlue, posX, tp);
             posY += 30;
             point1 = new PointF(posX, posY);
             point2 = new PointF(posX + 300, posY);
@@ -479,7 +479,7 @@ namespace ELRANOR
             pos = posX + 140;
             offSet = 30;
 
-            ev.Graphics.DrawString("Processing Company", arial10, Brushes.DodgerBlue, posX, tp);
+            ev.Graphics.DrawString("Processing Company", arial16Bold, Brushes.DodgerBlue, posX, tp);
             posY += 30;
             point1 = new PointF(posX, posY);
             point2 = new PointF(posX + 300, posY);
@@ -515,7 +515,7 @@ namespace ELRANOR
             pos = posX + 140;
             offSet = 30;
 
-            ev.Graphics.DrawString("Machine Details", arial10, Brushes.DodgerBlue, posX, tp);
+            ev.Graphics.DrawString("Machine Details", arial16Bold, Brushes.DodgerBlue, posX, tp);
             posY += 30;
             point1 = new PointF(posX, posY);
             point2 = new PointF(posX + 300, posY);
@@ -557,7 +557,7 @@ namespace ELRANOR
             pos = posX + 220;
             offSet = 30;
 
-            ev.Graphics.DrawString("Destruction Details", arial10, Brushes.DodgerBlue, posX, tp);
+            ev.Graphics.DrawString("Destruction Details", arial16Bold, Brushes.DodgerBlue, posX, tp);
             posY += 35;
             point1 = new PointF(posX, posY);
             point2 = new PointF(posX + 300, posY);
@@ -603,7 +603,7 @@ namespace ELRANOR
             posX = 50;
             posY = 780;
 
-            ev.Graphics.DrawString($"Before Image", arial10, Brushes.DodgerBlue, posX, posY);
+            ev.Graphics.DrawString($"Before Image", arial16Bold, Brushes.DodgerBlue, posX, posY);
             posY += 30;
             ev.Graphics.DrawString($"Image of the media taken before the erasure process", arial8, Brushes.Black, posX, posY);
             posY += 20;
@@ -642,7 +642,7 @@ namespace ELRANOR
             posX = 450;
             posY = 780;
 
-            ev.Graphics.DrawString($"After Image", arial10, Brushes.DodgerBlue, posX, posY);
+            ev.Graphics.DrawString($"After Image", arial16Bold, Brushes.DodgerBlue, posX, posY);
             posY += 30;
             ev.Graphics.DrawString($"Image of the media taken after the erasure process", arial8, Brushes.Black, posX, posY);
             posY += 20;
