@@ -381,8 +381,8 @@ namespace ELRANOR
         {
             CameraListComboBox.Items.Clear();
             List<UsbCamera> cameras = UsbCamera.GetAllConnectedCameras();
-            int cameraList = 0;
-            int cameraCount = 0;
+            int cameraIndex = 0;
+            int savedCameraIndex = 0;
 
             bool cameraIsConnected = false; //is the selected camera connected
             bool cameraIsCompatible = false;
@@ -410,21 +410,21 @@ namespace ELRANOR
                     if (cam.GetDevicePath() == Properties.Settings.Default.CameraPath)
                     {
                         cameraIsConnected = true;
-                        // cameraList counts every camera, supported or not, so cameraCount matches
-                        // the combo index of the saved camera.
-                        cameraCount = cameraList;
+                        // cameraIndex counts every camera, supported or not, so it matches the combo
+                        // index of the saved camera.
+                        savedCameraIndex = cameraIndex;
                     }
                 }
                 else
                 {
                     CameraListComboBox.Items.Add(cam.GetDeviceName() + " - (NOT SUPPORTED)");
                 }
-                cameraList++;
+                cameraIndex++;
             }
 
             if (cameraIsConnected == true)
             {
-                CameraListComboBox.SelectedIndex = cameraCount;
+                CameraListComboBox.SelectedIndex = savedCameraIndex;
             }
             else
             {
