@@ -583,4 +583,4 @@ public class LabelPrinter
 			return imgToResize;
 		}
 	}
-};
+}
